@@ -1,0 +1,32 @@
+using System;
+
+namespace AutoClickAndTypeNS
+{
+    [Serializable()]
+    class RunAction : Action
+    {
+        public String runPath = "";
+
+        public override string GetActionTypeString()
+        {
+            return "Run Process";
+        }
+
+        public override string GetParametersString()
+        {
+            return string.Format("Run: {0}", runPath);
+        }
+
+        public override void Execute()
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(runPath);
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
+        }
+    }
+}
