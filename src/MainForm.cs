@@ -43,6 +43,7 @@ namespace AutoClickAndTypeNS
         /// </summary>
         public MainForm(string[] args)
         {
+            InitializeComponent();
             if (args.Length > 1 && args[1] == "-nogui")
             {
                 //try to run without gui
@@ -64,8 +65,6 @@ namespace AutoClickAndTypeNS
             }
             else
             {
-                InitializeComponent();
-
                 bool loop;
                 // The stored loop flag is applied even when the load fails, while the list stays
                 // as it was.

@@ -24,7 +24,12 @@ namespace AutoClickAndTypeNS
             }
             else
             {
-                Application.Run(new MainForm(args));
+                // With -nogui the form runs its list and closes itself in the constructor.
+                MainForm form = new MainForm(args);
+                if (!form.IsDisposed)
+                {
+                    Application.Run(form);
+                }
             }
         }
     }

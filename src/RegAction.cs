@@ -1,4 +1,5 @@
 using System;
+using AutoClickAndTypeNS.Dialogs.SettingPanels;
 
 namespace AutoClickAndTypeNS
 {
@@ -48,6 +49,11 @@ namespace AutoClickAndTypeNS
                 manager.DeleteKey(key);
             else
                 manager.WriteKey(key, value);
+        }
+
+        protected override SettingsUC CreateSettingsPanel()
+        {
+            return new RegSettings(this);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using AutoClickAndTypeNS.Dialogs.SettingPanels;
 
 namespace AutoClickAndTypeNS
 {
@@ -27,6 +28,11 @@ namespace AutoClickAndTypeNS
             {
                 Console.WriteLine(e.Message);
             }
+        }
+
+        protected override SettingsUC CreateSettingsPanel()
+        {
+            return new RunsSettings(this);
         }
     }
 }

@@ -60,6 +60,10 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
                     ActionToEdit.repeat = int.Parse(txtRepeat.Text);
                     ActionToEdit.repeatDelay = int.Parse(txtInterval.Text);
                 }
+                else
+                {
+                    ActionToEdit.repeat = 0;
+                }
             }
         }
 

@@ -99,12 +99,15 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
             if (CanSave())
             {
                 ((RunAction)ActionToEdit).runPath = txtPath.Text;
-                // When unchecked, the stored repeat and delay keep their earlier values rather
-                // than being reset.
+                // An unchecked Repeat box means no repeating.
                 if (chbRepeat.Checked)
                 {
                     ActionToEdit.repeat = Int32.Parse(txtRepeat.Text);
                     ActionToEdit.repeatDelay = Int32.Parse(txtInterval.Text);
+                }
+                else
+                {
+                    ActionToEdit.repeat = 0;
                 }
             }
         }
