@@ -22,6 +22,11 @@ namespace AutoClickAndTypeNS.Tests
 
         public LanguageTests()
         {
+            string languages = Path.Combine(Application.StartupPath, "language");
+            if (!Directory.Exists(languages))
+            {
+                made.Add(languages);
+            }
             string english = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
                 "language", "English", "English.xml"));
             AddLanguage("English", english);
@@ -42,7 +47,13 @@ namespace AutoClickAndTypeNS.Tests
 
         public void Dispose()
         {
-            made.ForEach(folder => Directory.Delete(folder, true));
+            foreach (string folder in made)
+            {
+                if (Directory.Exists(folder))
+                {
+                    Directory.Delete(folder, true);
+                }
+            }
         }
 
         static string[] Captions(MainForm form)

@@ -42,6 +42,16 @@ namespace AutoClickAndTypeNS.Tests
             }
         }
 
+        /// <summary>
+        /// Saves the list and starts the program on it with -nogui, as from the command line.
+        /// </summary>
+        static Process StartNoGui(List<Action> actions, bool loop)
+        {
+            string list = TempFile("nogui.elx");
+            SaveAndLoad.Save(list, actions, loop);
+            return Process.Start(new ProcessStartInfo("mono", "AutoClickAndType.exe \"" + list + "\" -nogui") { UseShellExecute = false });
+        }
+
         static MainForm ShownFormWith(params Action[] actions)
         {
             MainForm form = new MainForm();
@@ -123,10 +133,7 @@ namespace AutoClickAndTypeNS.Tests
             string output;
             RunAction run = ScriptAction("nogui", out output);
             RegAction reg = new RegAction { dir = "CurrentUser", path = TestPath, key = "NoGui", value = "yes" };
-            string list = TempFile("nogui.elx");
-            SaveAndLoad.Save(list, new List<Action> { run, reg }, false);
-
-            Process program = Process.Start(new ProcessStartInfo("mono", "AutoClickAndType.exe \"" + list + "\" -nogui") { UseShellExecute = false });
+            Process program = StartNoGui(new List<Action> { run, reg }, false);
             Assert.True(program.WaitForExit(30000));
 
             Assert.Equal(0, program.ExitCode);
@@ -139,10 +146,7 @@ namespace AutoClickAndTypeNS.Tests
         {
             string output;
             RunAction run = ScriptAction("noguiloop", out output);
-            string list = TempFile("noguiloop.elx");
-            SaveAndLoad.Save(list, new List<Action> { run }, true);
-
-            using (Process program = Process.Start(new ProcessStartInfo("mono", "AutoClickAndType.exe \"" + list + "\" -nogui") { UseShellExecute = false }))
+            using (Process program = StartNoGui(new List<Action> { run }, true))
             {
                 WaitFor(() => Lines(output) >= 3);
                 Assert.False(program.HasExited);
