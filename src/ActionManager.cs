@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace AutoClickAndTypeNS
@@ -58,6 +59,7 @@ namespace AutoClickAndTypeNS
                 using (Stream stream = File.Open(fileName, FileMode.Open))
                 {
                     BinaryFormatter bFormatter = new BinaryFormatter();
+                    bFormatter.Binder = new EventListBinder();
                     loadedFile = (EventListFileStructure)bFormatter.Deserialize(stream);
                 }
                 loop = loadedFile.fileLoop;
@@ -83,6 +85,25 @@ namespace AutoClickAndTypeNS
         {
             this.fileList = list;
             fileLoop = loop;            
+        }
+    }
+
+    /// <summary>
+    /// Lets a loaded file create only this program's own types and their list, so that no other
+    /// type in the file is built before the cast.
+    /// </summary>
+    class EventListBinder : SerializationBinder
+    {
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            Type type = null;
+            if (typeName == typeof(List<Action>).FullName)
+                type = typeof(List<Action>);
+            else if (new System.Reflection.AssemblyName(assemblyName).Name == typeof(Action).Assembly.GetName().Name)
+                type = typeof(Action).Assembly.GetType(typeName);
+            if (type == null)
+                throw new SerializationException("Not an event list file: it holds the type " + typeName);
+            return type;
         }
     }
 }

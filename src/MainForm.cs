@@ -54,9 +54,9 @@ namespace AutoClickAndTypeNS
                 // The loop flag stored in the file decides whether the hidden run repeats forever.
                 List<Action> result = SaveAndLoad.Load(args[0], out loop);
                 noguiL = loop;
-                // A null result means the load failed. In that case nothing runs and the form
-                // closes.
-                if (result != null)
+                // A null result means the load failed, and an empty list has nothing to run. In
+                // either case nothing runs and the form closes.
+                if (result != null && result.Count > 0)
                 {
                     ActionList = result;
                     RunList();
@@ -368,12 +368,12 @@ namespace AutoClickAndTypeNS
         }
 
         /// <summary>
-        /// The window minimises before the thread starts when Hide Window is checked. RunList later
-        /// sets goBackNormal to restore it.
+        /// The window minimises before the thread starts when Hide Window is checked and there is a
+        /// list to run. RunList later sets goBackNormal to restore it.
         /// </summary>
         private void StartProcess()
         {
-            if (!nogui && cbHideWindow.Checked)
+            if (!nogui && cbHideWindow.Checked && ActionList.Count > 0)
             {
                 WindowState = FormWindowState.Minimized;
             }

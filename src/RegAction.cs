@@ -46,7 +46,7 @@ namespace AutoClickAndTypeNS
             manager.RegPath = path;
 
             if (del)
-                manager.DeleteKey(key);
+                manager.DeleteValue(key);
             else
                 manager.WriteKey(key, value);
         }

@@ -40,7 +40,10 @@ namespace AutoClickAndTypeNS
                 }
                 regKey.Close();
             }
-            catch { }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
         }
 
         private void FillRegKey(string extraKey)
@@ -88,11 +91,15 @@ namespace AutoClickAndTypeNS
                 {
                     regKey.DeleteValue(key);
                 }
+                regKey.Close();
                 FillRegKey("");
                 regKey.DeleteSubKey(KeyName);
                 regKey.Close();
             }
-            catch { }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
         }
 
         public void DeleteValue(string ValueName)
@@ -103,7 +110,10 @@ namespace AutoClickAndTypeNS
                 FillRegKey("");
                 regKey.DeleteValue(ValueName);
             }
-            catch { }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
             if (regKey != null)
                 regKey.Close();
         }

@@ -43,11 +43,11 @@ namespace AutoClickAndTypeNS
             {
                 icon = new NotifyIcon();
                 icon.BalloonTipClicked += new EventHandler(icon_Click);
-                icon.BalloonTipText = message;
-                icon.BalloonTipTitle = title;
                 icon.Icon = global::AutoClickAndTypeNS.Properties.Resources.event_icon;
                 icon.Visible = true;
             }
+            icon.BalloonTipText = message;
+            icon.BalloonTipTitle = title;
             icon.ShowBalloonTip(3);
         }
 
@@ -63,7 +63,7 @@ namespace AutoClickAndTypeNS
                 var request = WebRequest.Create(new Uri(xml_url));
                 request.Timeout = 3000;
                 request.Method = "HEAD";
-                request.GetResponse();
+                request.GetResponse().Close();
                 return true;
             }
             catch

@@ -105,17 +105,20 @@ namespace AutoClickAndTypeNS.Help_Classes
             // This overload returns "not found" without the exclamation mark when the file or node
             // name is missing, unlike its other exits.
             if (textReader == null) { return "not found"; }
-            while (textReader.Read())
+            using (textReader)
             {
-                textReader.MoveToElement();
-                if (textReader.NodeType == XmlNodeType.Element && textReader.Name == node)
+                while (textReader.Read())
                 {
-                    while (textReader.Read())
+                    textReader.MoveToElement();
+                    if (textReader.NodeType == XmlNodeType.Element && textReader.Name == node)
                     {
-                        textReader.MoveToElement();
-                        if (textReader.NodeType == XmlNodeType.Text)
+                        while (textReader.Read())
                         {
-                            return textReader.Value.ToString();
+                            textReader.MoveToElement();
+                            if (textReader.NodeType == XmlNodeType.Text)
+                            {
+                                return textReader.Value.ToString();
+                            }
                         }
                     }
                 }
@@ -133,19 +136,22 @@ namespace AutoClickAndTypeNS.Help_Classes
         {
             XmlTextReader textReader = setTextReader(node);
             if (textReader == null) { return "not found!"; }
-            while (textReader.Read())
+            using (textReader)
             {
-                textReader.MoveToElement();
-                // Only the element's first attribute is compared with the id, whatever that
-                // attribute's name is.
-                if (textReader.NodeType == XmlNodeType.Element && textReader.Name == node && textReader.GetAttribute(0) == id)
+                while (textReader.Read())
                 {
-                    while (textReader.Read())
+                    textReader.MoveToElement();
+                    // Only the element's first attribute is compared with the id, whatever that
+                    // attribute's name is; an element with no attributes is passed over.
+                    if (textReader.NodeType == XmlNodeType.Element && textReader.Name == node && textReader.AttributeCount > 0 && textReader.GetAttribute(0) == id)
                     {
-                        textReader.MoveToElement();
-                        if (textReader.NodeType == XmlNodeType.Text)
+                        while (textReader.Read())
                         {
-                            return textReader.Value.ToString();
+                            textReader.MoveToElement();
+                            if (textReader.NodeType == XmlNodeType.Text)
+                            {
+                                return textReader.Value.ToString();
+                            }
                         }
                     }
                 }

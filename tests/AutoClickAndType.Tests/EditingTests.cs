@@ -1,4 +1,8 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using AutoClickAndTypeNS.Dialogs;
 using AutoClickAndTypeNS.Dialogs.SettingPanels;
@@ -12,6 +16,21 @@ namespace AutoClickAndTypeNS.Tests
     /// </summary>
     public class EditingTests
     {
+        /// <summary>
+        /// A type of some other program, which tells when a load has built it.
+        /// </summary>
+        [Serializable]
+        class NotAnEventList
+        {
+            public static bool Built;
+
+            [OnDeserialized]
+            void WhenBuilt(StreamingContext context)
+            {
+                Built = true;
+            }
+        }
+
         static void ChooseKind(int kind)
         {
             WhenShown<NewActionDialog>(d =>
@@ -196,7 +215,7 @@ namespace AutoClickAndTypeNS.Tests
         }
 
         [Fact]
-        public void SavedListLoadsBackWithItsLoopFlag()
+        public void SavedListLoadsBackWithItsLoopFlagAndAnotherTypeIsRefused()
         {
             string file = TempFile("saved.elx");
             using (MainForm form = FormWithRunActions("a", "b"))
@@ -210,6 +229,15 @@ namespace AutoClickAndTypeNS.Tests
                 Assert.Equal(new[] { "2", "Run Process", "Run: b", "4 times, every 0 ms" }, RowTexts(loaded, 1));
                 Assert.True(Get<CheckBox>(loaded, "cbLoop").Checked);
             }
+
+            using (FileStream stream = File.Create(file))
+            {
+                new BinaryFormatter().Serialize(stream, new NotAnEventList());
+            }
+            WhenShown<Form>(box => box.Close());
+            bool loop;
+            Assert.Null(SaveAndLoad.Load(file, out loop));
+            Assert.False(NotAnEventList.Built);
         }
     }
 }

@@ -133,6 +133,9 @@ namespace AutoClickAndTypeNS.Tests
             Assert.Empty(english.getControlTextsFromPath("nosuch"));
             Assert.Equal("", english.getControlTextFromPath("clicksettings", "9"));
             Assert.Equal("Key", english.getControlTextFromPath("regsettings", "2"));
+
+            AddLanguage("Bare", "<xml><item>bare</item><item id=\"0\">zero</item></xml>");
+            Assert.Equal("zero", new XmlManager("Bare").GetTextFromId("item", "0"));
         }
     }
 }

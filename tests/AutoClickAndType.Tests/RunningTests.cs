@@ -106,9 +106,8 @@ namespace AutoClickAndTypeNS.Tests
             new RegAction { dir = "CurrentUser", path = TestPath, key = "Greeting", value = "Hello" }.Execute();
             Assert.Equal("Hello", ReadValue("Greeting"));
 
-            Registry.CurrentUser.CreateSubKey(TestPath + @"\Old").SetValue("v", "1");
-            new RegAction { dir = "CurrentUser", path = TestPath, key = "Old", del = true }.Execute();
-            Assert.Null(Registry.CurrentUser.OpenSubKey(TestPath + @"\Old"));
+            new RegAction { dir = "CurrentUser", path = TestPath, key = "Greeting", del = true }.Execute();
+            Assert.Null(ReadValue("Greeting"));
         }
 
         [Fact]

@@ -71,10 +71,12 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
         /// </summary>
         private void btnFindPath_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd = new OpenFileDialog();
-            if (ofd.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog ofd = new OpenFileDialog())
             {
-                txtPath.Text = ofd.FileName;
+                if (ofd.ShowDialog() == DialogResult.OK)
+                {
+                    txtPath.Text = ofd.FileName;
+                }
             }
         }
 
