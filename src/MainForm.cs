@@ -187,12 +187,12 @@ namespace AutoClickAndTypeNS
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnAdd_Click(object sender, EventArgs e)
         {
             AddAction();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnDelete_Click(object sender, EventArgs e)
         {
             if (actionListView.SelectedItems.Count > 0)
             {
@@ -407,7 +407,7 @@ namespace AutoClickAndTypeNS
         /// In -nogui mode the run executes on the constructor's thread rather than actionThread, so
         /// nothing is aborted here.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (actionThread != null && !nogui)
             {
@@ -425,7 +425,7 @@ namespace AutoClickAndTypeNS
         {
             if (e.KeyCode == Keys.Delete)
             {
-                button3_Click(null, null);
+                btnDelete_Click(null, null);
             }
             else if (e.KeyCode == Keys.Insert)
             {
@@ -445,7 +445,7 @@ namespace AutoClickAndTypeNS
 
         private void removeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            button3_Click(null, null);
+            btnDelete_Click(null, null);
         }
 
         private void moveUpToolStripMenuItem_Click(object sender, EventArgs e)
@@ -502,7 +502,7 @@ namespace AutoClickAndTypeNS
 
         private void menuDeleteBtn_Click(object sender, EventArgs e)
         {
-            button3_Click(null, null);
+            btnDelete_Click(null, null);
         }
 
         private void menuUpBtn_Click(object sender, EventArgs e)

@@ -188,7 +188,7 @@ namespace AutoClickAndTypeNS.Tests
             using (MainForm form = FormWithRunActions("a", "b", "c"))
             {
                 Select(form, 1);
-                Call(form, "button3_Click", null, null);
+                Call(form, "btnDelete_Click", null, null);
                 Assert.Equal(new[] { "2", "Run Process", "Run: c", "No repeat" }, RowTexts(form, 1));
                 Assert.Equal(2, Get<ListView>(form, "actionListView").Items.Count);
             }
