@@ -46,7 +46,7 @@ namespace AutoClickAndTypeNS
         /// <summary>
         /// Runs the action once, then repeat more times, waiting repeatDelay before each repeat.
         /// </summary>
-        public void ExecuteIclRepeat()
+        public void ExecuteWithRepeat()
         {
             Execute();
             for (int i = 0; i < repeat; i++)

@@ -28,7 +28,7 @@ namespace AutoClickAndTypeNS
         bool running = false;
         bool goBackNormal = false;
         bool nogui = false;
-        bool noguiL = false;
+        bool noguiLoop = false;
 
         //normal constructor
         public MainForm()
@@ -53,7 +53,7 @@ namespace AutoClickAndTypeNS
                 bool loop;
                 // The loop flag stored in the file decides whether the hidden run repeats forever.
                 List<Action> result = SaveAndLoad.Load(args[0], out loop);
-                noguiL = loop;
+                noguiLoop = loop;
                 // A null result means the load failed, and an empty list has nothing to run. In
                 // either case nothing runs and the form closes.
                 if (result != null && result.Count > 0)
@@ -287,7 +287,7 @@ namespace AutoClickAndTypeNS
             runProgress = 0;
             // This is a plain pass when neither loop flag is set. With a loop flag the condition
             // stays true, and the index wraps to 0 below, so the run ends only through an abort.
-            for (int i = 0; i < ActionList.Count || noguiL || cbLoop.Checked; i++)
+            for (int i = 0; i < ActionList.Count || noguiLoop || cbLoop.Checked; i++)
             {
                 // set loop checking
                 if (i >= ActionList.Count)
@@ -299,7 +299,7 @@ namespace AutoClickAndTypeNS
                 // range. For example, step i = 2 of 4 shows 50 before the step and 75 after it.
                 runProgress = (i * 100) / ActionList.Count;
                 runStatus = "Running step: " + (i + 1);
-                ActionList[i].ExecuteIclRepeat();
+                ActionList[i].ExecuteWithRepeat();
                 runProgress = ((i + 1) * 100) / ActionList.Count;
             }
             

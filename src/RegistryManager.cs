@@ -13,7 +13,7 @@ namespace AutoClickAndTypeNS
             set { reg_path = value; }
         }
         
-        //        registry direction
+        //        registry directory
         private string reg_dir = "";
         public string RegDir
         {

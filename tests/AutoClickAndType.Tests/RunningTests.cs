@@ -94,7 +94,7 @@ namespace AutoClickAndTypeNS.Tests
             action.repeat = 2;
             action.repeatDelay = 300;
             Stopwatch watch = Stopwatch.StartNew();
-            action.ExecuteIclRepeat();
+            action.ExecuteWithRepeat();
 
             Assert.True(watch.ElapsedMilliseconds >= 600);
             WaitFor(() => Lines(output) == 3);

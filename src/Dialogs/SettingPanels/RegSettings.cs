@@ -32,8 +32,8 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
         /// </summary>
         public override void RefreshLanguage(string language)
         {
-            XmlManager xmlMang = new XmlManager(language);
-            string[] texts = xmlMang.getControlTextsFromPath("regsettings");
+            XmlManager xmlManager = new XmlManager(language);
+            string[] texts = xmlManager.getControlTextsFromPath("regsettings");
             if (texts == null) return;
             for (int i = 0; i < texts.Length; i++)
             {

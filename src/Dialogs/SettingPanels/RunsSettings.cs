@@ -38,8 +38,8 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
         /// </summary>
         public override void RefreshLanguage(string language)
         {
-            XmlManager xmlMang = new XmlManager(language);
-            string[] texts = xmlMang.getControlTextsFromPath("typesettings");
+            XmlManager xmlManager = new XmlManager(language);
+            string[] texts = xmlManager.getControlTextsFromPath("typesettings");
             // A missing or unreadable language file leaves the designer texts in place.
             if (texts == null) return;
             for (int i = 0; i < texts.Length; i++)
