@@ -536,9 +536,7 @@ namespace AutoClickAndTypeNS
         private void menuOptionsBtn_Click(object sender, EventArgs e)
         {
             LanguageDialog dialog = new LanguageDialog();
-            DialogResult result = DialogResult.None;
-            result = dialog.ShowDialog();
-            if (result == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 if (dialog.GetLanguage != null)
                 {
@@ -583,7 +581,7 @@ namespace AutoClickAndTypeNS
             stop_button_text = xmlManager.GetTextFromId("stop");
             options_button_text = xmlManager.GetTextFromId("options");
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < list_columns_text.Length; i++)
             {
                 list_columns_text[i] = xmlManager.GetTextFromId("item", i.ToString());
             }

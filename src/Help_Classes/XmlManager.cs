@@ -117,7 +117,7 @@ namespace AutoClickAndTypeNS.Help_Classes
                             textReader.MoveToElement();
                             if (textReader.NodeType == XmlNodeType.Text)
                             {
-                                return textReader.Value.ToString();
+                                return textReader.Value;
                             }
                         }
                     }
@@ -150,7 +150,7 @@ namespace AutoClickAndTypeNS.Help_Classes
                             textReader.MoveToElement();
                             if (textReader.NodeType == XmlNodeType.Text)
                             {
-                                return textReader.Value.ToString();
+                                return textReader.Value;
                             }
                         }
                     }
@@ -168,11 +168,10 @@ namespace AutoClickAndTypeNS.Help_Classes
         {
             // A null or empty language or node name gives null before the file system is touched.
             if (string.IsNullOrEmpty(langName) || string.IsNullOrEmpty(node)) { return null; }
-            // The path is built the same way as in getXmlLanguagePath, so both kinds of lookup
-            // read the same file.
-            if (File.Exists(string.Format(@"{0}\{1}.xml", Application.StartupPath + @"\language\" + langName + @"\", langName)))
+            // Both kinds of lookup read the file at getXmlLanguagePath.
+            if (File.Exists(getXmlLanguagePath()))
             {
-                XmlTextReader reader = new XmlTextReader(string.Format(@"{0}\{1}.xml", Application.StartupPath + @"\language\" + langName + @"\", langName));
+                XmlTextReader reader = new XmlTextReader(getXmlLanguagePath());
                 reader.XmlResolver = null;
                 return reader;
             }

@@ -106,7 +106,7 @@ namespace AutoClickAndTypeNS.Dialogs.SettingPanels
         private void btnFindPoint_Click(object sender, EventArgs e)
         {
             findPointCounter = 5;
-            btnFindPoint.Text = "5";
+            btnFindPoint.Text = "" + findPointCounter;
             findPointTimer.Enabled = true;
         }
 
