@@ -169,9 +169,10 @@ namespace AutoClickAndTypeNS.Help_Classes
             // A null or empty language or node name gives null before the file system is touched.
             if (string.IsNullOrEmpty(langName) || string.IsNullOrEmpty(node)) { return null; }
             // Both kinds of lookup read the file at getXmlLanguagePath.
-            if (File.Exists(getXmlLanguagePath()))
+            string xmlPath = getXmlLanguagePath();
+            if (File.Exists(xmlPath))
             {
-                XmlTextReader reader = new XmlTextReader(getXmlLanguagePath());
+                XmlTextReader reader = new XmlTextReader(xmlPath);
                 reader.XmlResolver = null;
                 return reader;
             }
